@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Start and Update are empty, so this component adds no behaviour.
+/// </summary>
+public class MenuGameOverLogic : MonoBehaviour {
+    void Start()
+    {
+    }
+	void Update () {
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class MenuWinLogic : MonoBehaviour {
+
+    public Text bestTimeText;
+    public Text curTimeText;
+    public GameLogic gameLogic;
+
+    void OnEnable() {
+        this.curTimeText.text = Achivment.GetFormatTime(gameLogic.CurTime);
+        // The track value is cast to int to look up its stored best time.
+        float bestTime = Achivment.GetTraseBestTime((int) gameLogic.trase);
+        // 9999 means no best time is stored and shows as "--:--".
+        this.bestTimeText.text = bestTime == 9999f ? "--:--" : Achivment.GetFormatTime(bestTime);      
+    }   
+}

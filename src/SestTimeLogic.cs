@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class SestTimeLogic : MonoBehaviour {
+
+    public Text bestTimeText;
+
+    public void DrawBestTime(int mapIndex)
+    {
+        float bestTime = Achivment.GetTraseBestTime(mapIndex);
+        // 9999 marks a map without a recorded best time, so a placeholder is shown.
+        if (bestTime != 9999f)
+        {
+            bestTimeText.text = Achivment.GetFormatTime(bestTime);
+        }
+        else
+        {
+            bestTimeText.text = "--:--";
+        }
+    }
+}
