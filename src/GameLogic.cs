@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameLogic : MonoBehaviour {
+	public int trase;
+	public float CurTime;
+}
