@@ -9,7 +9,7 @@ public static class Example {
 	{
 		int track = int.Parse(args[0]);
 		PlayerPrefs.SetFloat("TraseBestTime" + track, float.Parse(args[2]));
-		LavelLoader loader = new LavelLoader();
+		LevelLoader loader = new LevelLoader();
 		loader.ExitGame();
 		Shop.selectedElement[1] = track;
 		loader.enabled = true;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class LavelLoader : MonoBehaviour {
+public class LevelLoader : MonoBehaviour {
 
     public AnimationClip clip;
     //connect the animation
