@@ -19,7 +19,7 @@ public static class Example {
 		win.gameLogic = new GameLogic { trase = track, CurTime = float.Parse(args[1]) };
 		win.enabled = true;
 		Console.WriteLine("Win " + win.curTimeText.text + " " + win.bestTimeText.text);
-		SestTimeLogic map = new SestTimeLogic { bestTimeText = new Text() };
+		BestTimeLogic map = new BestTimeLogic { bestTimeText = new Text() };
 		map.DrawBestTime(track);
 		Console.WriteLine("Map " + map.bestTimeText.text);
 		new GameObject("FullScreenObject").AddComponent<FullScreenBannerSession>().action = args[3];

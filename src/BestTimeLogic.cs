@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class SestTimeLogic : MonoBehaviour {
+public class BestTimeLogic : MonoBehaviour {
 
     public Text bestTimeText;
 
