@@ -9,8 +9,7 @@ public class MenuWinLogic : MonoBehaviour {
 
     void OnEnable() {
         this.curTimeText.text = Achivment.GetFormatTime(gameLogic.CurTime);
-        // The track value is cast to int to look up its stored best time.
-        float bestTime = Achivment.GetTraseBestTime((int) gameLogic.trase);
+        float bestTime = Achivment.GetTraseBestTime(gameLogic.trase);
         // 9999 means no best time is stored and shows as "--:--".
         this.bestTimeText.text = bestTime == 9999f ? "--:--" : Achivment.GetFormatTime(bestTime);      
     }   
