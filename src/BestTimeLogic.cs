@@ -7,11 +7,11 @@ public class BestTimeLogic : MonoBehaviour {
 
     public void DrawBestTime(int mapIndex)
     {
-        float bestTime = Achivment.GetTraseBestTime(mapIndex);
+        float bestTime = Achievement.GetTraseBestTime(mapIndex);
         // 9999 marks a map without a recorded best time, so a placeholder is shown.
         if (bestTime != 9999f)
         {
-            bestTimeText.text = Achivment.GetFormatTime(bestTime);
+            bestTimeText.text = Achievement.GetFormatTime(bestTime);
         }
         else
         {

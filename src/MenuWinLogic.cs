@@ -8,9 +8,9 @@ public class MenuWinLogic : MonoBehaviour {
     public GameLogic gameLogic;
 
     void OnEnable() {
-        this.curTimeText.text = Achivment.GetFormatTime(gameLogic.CurTime);
-        float bestTime = Achivment.GetTraseBestTime(gameLogic.trase);
+        this.curTimeText.text = Achievement.GetFormatTime(gameLogic.CurTime);
+        float bestTime = Achievement.GetTraseBestTime(gameLogic.trase);
         // 9999 means no best time is stored and shows as "--:--".
-        this.bestTimeText.text = bestTime == 9999f ? "--:--" : Achivment.GetFormatTime(bestTime);      
+        this.bestTimeText.text = bestTime == 9999f ? "--:--" : Achievement.GetFormatTime(bestTime);      
     }   
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public static class Achivment {
+public static class Achievement {
 	public static float GetTraseBestTime(int trase)
 	{
 		return PlayerPrefs.GetFloat("TraseBestTime" + trase, 9999f);
