@@ -3,7 +3,7 @@ using System.Threading;
 using UnityEngine;
 using UnityEngine.UI;
 
-// The start: plays the engine's part for one round.
+// Plays the engine's part for one round.
 public static class Example {
 	static void Main(string[] args)
 	{
